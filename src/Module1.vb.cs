@@ -13,9 +13,7 @@ namespace Ch5_AccessFileInfo
             // Kind is Unspecified, so LastWriteTime treats this as local time.
             DateTime created = new DateTime(2000,10,31,23,0,0);
             Info.LastWriteTime = created;
-            // CopyTo without overwrite throws IOException when the target exists, so a second run
-            // fails.
-            Info.CopyTo(@"C:\NewTest.txt");
+            Info.CopyTo(@"C:\NewTest.txt", true);
         }
     }
 
